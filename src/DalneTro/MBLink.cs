@@ -18,6 +18,23 @@ namespace DalneTro
 		byte [] StringToSend = new byte[100];
         byte [] StringToReceive = new byte[100];
 
+		int x, CRCPacketLength, TimeoutCounter, Int_Timer1Counter, Int_RcdDataPointer, Int_CharCode;
+		int TransferStepCount, SuccessPolls, FailedPolls, ErrorsBefore, PreviousFailedPolls, SendStringLen, RcdStringLen;
+		int PS1_Watchdog, Diag_RstSlv, Diag_RstMas, Diag_MasComF, Diag_RunTimer, Diag_RunHrsLSB, Diag_RunHrsMSB, Diag_PakLength;
+
+		byte CRCLow, CRCHigh, PS1_Digitals1, PS1_Digitals2, PS1_Digitals3, PS1_Digitals4;
+
+		string ErrorSuccessCode, ErrorSuccessType, ErrorSuccessDescription, ESCPart1, ESCPart2, HelpText, Str_ReceivedChars;
+
+		bool BtPressedGetSpecs, BtPressedSendNewComm, BtPressedSendNewSerial, BtPressedSendNewParity;
+		bool Comms_StepComplete01, Comms_StepComplete03, TransferError, ContinuousUpdate;
+		bool ButtonBCTStart, ButtonBCTStop, ButtonBCTEnable, ButtonBCTDisable, StartStopButtonDisable;
+		bool PS1_CC, PS1_OL, PS1_MF, PS1_BCT, PS1_BP, PS1_BM, PS1_BL, PS1_BB, PS1_MQ, PS1_BQ, PS1_SD, PS1_BO, PS1_BCond, PS1_Ret, PS1_TempSign, PS1_BatSign;
+		bool PS1_BCTStarted, PS1_BCTStopped, PS1_BCTEnabled, PS1_BCTDisabled, PS1_CommsFail, PS1_sbQ, PS1_sbM, PS1_sbO, PS1_sbL, PS1_sbP;
+
+		decimal PS1_VOut, PS1_IBat, PS1_IPSU, PS1_Temp, PS1_BatDetect, PS1_VPres, PS1_VShut, PS1_VBatl, PS1_VDisco;
+		decimal PS1_BCCL, PS1_BCTim, PS1_CCMins, PS1_CCHrs, PS1_CCDays, PS1_MfiBCT;
+
 
 
         public MBLink()

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-namespace SolsaFen_MBLink
+namespace DalneTro
 {
     public partial class MBLink : Form
     {
