@@ -150,9 +150,9 @@ namespace DalneTro
                 lbPS1BattDischarging.ForeColor = Color.Black;
             }
             // This runs after the sign handling and overrides it, so a zero battery current shows
-            // neither charging nor discharging. PS1_IBat is still the value from the previous
-            // packet here, because it is only refreshed further down.
-            if (PS1_IBat == 0)
+            // neither charging nor discharging. The current is read from this packet's bytes,
+            // because PS1_IBat is only refreshed further down.
+            if (PacketBuffer[31] == 0 && PacketBuffer[32] == 0)
             {
                 lbPS1BattDischarging.BackColor = Color.White;
                 lbPS1BattDischarging.ForeColor = Color.Silver;
