@@ -150,9 +150,10 @@ namespace DalneTro
                 lbPS1BattDischarging.ForeColor = Color.Black;
             }
             // This runs after the sign handling and overrides it, so a zero battery current shows
-            // neither charging nor discharging. The current is read from this packet's bytes,
-            // because PS1_IBat is only refreshed further down.
-            if (PacketBuffer[31] == 0 && PacketBuffer[32] == 0)
+            // neither charging nor discharging. PS1_IBat is taken from this packet first, ahead of
+            // the other readings further down.
+            PS1_IBat = ((Convert.ToDecimal(PacketBuffer[31]) * 256) + (Convert.ToDecimal(PacketBuffer[32]))) / 10;
+            if (PS1_IBat == 0)
             {
                 lbPS1BattDischarging.BackColor = Color.White;
                 lbPS1BattDischarging.ForeColor = Color.Silver;
@@ -179,7 +180,6 @@ namespace DalneTro
             // Readings divided by 10 are carried in tenths. Raw bytes 0x00 and 0xF5 give 245,
             // which becomes 24.5. Decimal keeps that exact.
             PS1_VOut = ((Convert.ToDecimal(PacketBuffer[29]) * 256) + (Convert.ToDecimal(PacketBuffer[30]))) / 10;
-            PS1_IBat = ((Convert.ToDecimal(PacketBuffer[31]) * 256) + (Convert.ToDecimal(PacketBuffer[32]))) / 10;
             PS1_IPSU = ((Convert.ToDecimal(PacketBuffer[33]) * 256) + (Convert.ToDecimal(PacketBuffer[34]))) / 10;
             // Temperature is not divided here even though it is shown with one decimal place. Its
             // sign comes from the TempSign flag, not from this value.

@@ -213,7 +213,7 @@ namespace Stubs
             public short events, revents;
         }
 
-        [DllImport("libc", SetLastError = true)] static extern int posix_openpt(int flags);
+        [DllImport("libc")] static extern int posix_openpt(int flags);
         [DllImport("libc")] static extern int grantpt(int fd);
         [DllImport("libc")] static extern int unlockpt(int fd);
         [DllImport("libc")] static extern IntPtr ptsname(int fd);

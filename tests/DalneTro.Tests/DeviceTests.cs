@@ -189,11 +189,8 @@ namespace DalneTro.Tests
             Click("btStopUpdate");
             WaitFor(() => Text("tbNoticeCode") == "03005");
             string polls = Text("tbSuccessPolls");
-            for (int i = 0; i < 50; i++)
-            {
-                System.Threading.Thread.Sleep(10);
-                Application.DoEvents();
-            }
+            var quiet = System.Diagnostics.Stopwatch.StartNew();
+            WaitFor(() => quiet.ElapsedMilliseconds >= 500);
             Assert.Equal(polls, Text("tbSuccessPolls"));
             Assert.True(Find<Button>("btContUpdate").Enabled);
             Assert.False(Find<Button>("btBCTStart").Enabled);
