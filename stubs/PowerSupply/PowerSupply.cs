@@ -116,9 +116,11 @@ namespace Stubs
                 Serial = new uint[] { f[3], (uint)(f[4] | f[5] << 8), (uint)(f[6] | f[7] << 8 | f[8] << 16) };
                 return Reply(f[0], 99, 100);
             }
+            if (n != 8)
+                return null;
             int register = f[2] << 8 | f[3];
             int value = f[4] << 8 | f[5];
-            if (f[1] == 3 && n == 8 && register + value <= Registers.Length)
+            if (f[1] == 3 && register + value <= Registers.Length)
             {
                 byte[] data = new byte[3 + 2 * value];
                 data[0] = f[0];
@@ -131,7 +133,7 @@ namespace Stubs
                 }
                 return Reply(data);
             }
-            if (f[1] == 6 && n == 8 && register < Registers.Length)
+            if (f[1] == 6 && register < Registers.Length)
             {
                 Registers[register] = value;
                 return Reply(f[0], 6, f[2], f[3], f[4], f[5]);
