@@ -226,7 +226,10 @@ namespace DalneTro
 
 			try 
 			{
-				serialPort1.DiscardInBuffer();
+				if (serialPort1.IsOpen == true)
+				{
+					serialPort1.DiscardInBuffer();
+				}
 				serialPort1.Close();
 			}
 
@@ -644,6 +647,7 @@ namespace DalneTro
             	}
             	
             	PreviousFailedPolls = FailedPolls;
+				ErrorsBefore = FailedPolls;
                 
                
 
@@ -841,8 +845,8 @@ namespace DalneTro
 
             if (TransferStepCount == 4)
             {
-				// ErrorsBefore is captured when a single update starts, so this compares failures
-				// for that run only.
+				// ErrorsBefore is captured when each cycle starts at step 1, so this compares
+				// failures for the last cycle only.
 				if (FailedPolls == ErrorsBefore)
 				{
 					EnableAllButtons();
@@ -1287,7 +1291,7 @@ namespace DalneTro
 					x = 0;
 					// BytesToRead is read again on every pass, so bytes that arrive while this
 					// loop runs are taken in the same tick.
-					while (x < serialPort1.BytesToRead)
+					while (serialPort1.BytesToRead > 0)
 					{
 						SerialBuffer[x] = serialPort1.ReadByte();
            				 Str_ReceivedChars = "[" + System.Convert.ToString(SerialBuffer[x]) + "]";

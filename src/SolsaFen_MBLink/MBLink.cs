@@ -152,7 +152,7 @@ namespace DalneTro
                     tbReleased.Text = Convert.ToString(ReceivedDataArray[10]) + "-" + Convert.ToString(ReceivedDataArray[11]) + "-" + Convert.ToString(ReceivedDataArray[12]);
                     
                     //Check device parity capability
-                    if((ReceivedDataArray[12] >= 9) && (ReceivedDataArray[11] >= 12))
+                    if((ReceivedDataArray[12] > 9) || ((ReceivedDataArray[12] == 9) && (ReceivedDataArray[11] >= 12)))
                     {
                         cbParityCapable.Checked = true;
                     }

@@ -87,10 +87,14 @@ namespace DalneTro.Tests
             Assert.Equal("[1][99][2][0][100][1][2][3][4][15][12][10][7][42][0][210][4][0][248][201]", Text("TBx_RcdToChar"));
 
             device.DeviceCode = 7;
-            device.Released = new byte[] { 1, 11, 10 };
+            device.Released = new byte[] { 1, 11, 9 };
             Request("btGetSpecs", "01003");
             Assert.Equal("Device Definition Not Found - Software Upgrade Required !", Text("tbDeviceDescription"));
             Assert.False(Find<CheckBox>("cbParityCapable").Checked);
+
+            device.Released = new byte[] { 1, 3, 10 };
+            Request("btGetSpecs", "01003");
+            Assert.True(Find<CheckBox>("cbParityCapable").Checked);
 
             Find<NumericUpDown>("udDeviceAdd").Value = 9;
             Request("btGetSpecs", "02004");
@@ -201,6 +205,15 @@ namespace DalneTro.Tests
             Click("btResetCounters");
             WaitFor(() => Text("tbFailedPolls") == "1");
             Click("btStopUpdate");
+            WaitFor(() => Text("tbNoticeCode") == "02009");
+
+            // A later run of good cycles ends in success, whatever failed before it.
+            Find<NumericUpDown>("udMonitorAdd").Value = 1;
+            Click("btContUpdate");
+            WaitFor(() => Text("tbSuccessPolls") == "2");
+            Click("btStopUpdate");
+            WaitFor(() => Text("tbNoticeCode") != "03006");
+            Assert.Equal("03005", Text("tbNoticeCode"));
         }
 
         [Fact]
