@@ -279,7 +279,7 @@ namespace DalneTro
             {
                 // Drops any stale input so the reply is not mixed with earlier bytes.
                 serialPort1.DiscardInBuffer();
-                byte[] HugsCOMMBuffer;
+                byte[] StringTemp;
                 switch (cbNewCommParity.Text)
                 {
                     // Unlisted text leaves the index at 0, which is the same as None.
@@ -292,26 +292,26 @@ namespace DalneTro
                 // Frame layout: device address, 99, 0x03, parity index, then four zero bytes. The
                 // last two bytes are filled with the CRC below. Address values above 255 make
                 // Convert.ToByte throw.
-                HugsCOMMBuffer = new Byte[10] { Convert.ToByte(udDeviceAdd.Value), 99, 0x03, Convert.ToByte(ParityIndex), 00, 00, 00, 00, 00, 00 };
+                StringTemp = new Byte[10] { Convert.ToByte(udDeviceAdd.Value), 99, 0x03, Convert.ToByte(ParityIndex), 00, 00, 00, 00, 00, 00 };
                 // The CRC covers only the first 8 bytes. Indexes 8 and 9 are the CRC positions, so
                 // the length must stay 2 less than the 10-byte array.
                 CRCPacketLength = 0x08;
                 // ComputeCRC reads PacketBuffer, so the frame is copied there before it is called.
                 for (x = 0; (x <= Convert.ToInt32(CRCPacketLength - 1)); x++)
                 {
-                    PacketBuffer[x] = (HugsCOMMBuffer[x]);
+                    PacketBuffer[x] = (StringTemp[x]);
                 }
 
                 ComputeCRC();
                 // The low CRC byte is placed before the high CRC byte.
-                HugsCOMMBuffer[CRCPacketLength] = CRCLow;
-                HugsCOMMBuffer[CRCPacketLength + 1] = CRCHigh;
+                StringTemp[CRCPacketLength] = CRCLow;
+                StringTemp[CRCPacketLength + 1] = CRCHigh;
                 TBx_TxdToChar.Text = "";
                 for (x = 0; (x <= Convert.ToInt32(CRCPacketLength + 1)); x++)
                 {
-                    TBx_TxdToChar.Text = (TBx_TxdToChar.Text) + "[" + (HugsCOMMBuffer[x]) + "]";
+                    TBx_TxdToChar.Text = (TBx_TxdToChar.Text) + "[" + (StringTemp[x]) + "]";
                 }
-                serialPort1.Write(HugsCOMMBuffer, 0, 10);
+                serialPort1.Write(StringTemp, 0, 10);
                 // The reply timer, receive pointer and echo box are reset only after the write.
                 // The flag lets the reply handling know that the reply belongs to this parity
                 // request.

@@ -11,24 +11,24 @@ namespace DalneTro
         //This function is performed A LOT in this program, so a subrutine will be created.
         public string AddOneDecimalText(decimal DecToChange)
         {
-            //Convert BCCL to string
-            String BCCL_Int = Convert.ToString(DecToChange);
+            //Convert the value to string
+            String DecText = Convert.ToString(DecToChange);
             //check if the length is correct.
-            if (BCCL_Int.Length == 1)
+            if (DecText.Length == 1)
             {
                 // Once one rule lengthens the text, the checks below no longer match it, so each
                 // input gets at most one change.
-                BCCL_Int = "0" + BCCL_Int + ".0";
+                DecText = "0" + DecText + ".0";
             }
-            if (BCCL_Int.Length == 2)
+            if (DecText.Length == 2)
             {
-                BCCL_Int = BCCL_Int + ".0";
+                DecText = DecText + ".0";
             }
-            if (BCCL_Int.Length == 3)
+            if (DecText.Length == 3)
             {
-                BCCL_Int = "0" + BCCL_Int;
+                DecText = "0" + DecText;
             }
-            return BCCL_Int;
+            return DecText;
         }
 
         /// <summary>

@@ -1154,38 +1154,38 @@ namespace DalneTro
 			    byte btLSB;
 				byte btLSB1;
 				byte btLSB2;
-				byte btLSB3;
+				byte btMid2;
 				byte btMSB1;
 				byte btMSB2;
 
-				UInt32 iNoHack1;
-				UInt32 iNoHack2;
-				UInt32 iNoHack3;
-            	byte [] b1 = new byte[5];
-            	byte [] b1a = new byte[5];
-            	byte [] b1b = new byte[5];
+				UInt32 iSerialNoYr;
+				UInt32 iSerialNoMd;
+				UInt32 iSerialNoPr;
+            	byte [] bSerialNoYr = new byte[5];
+            	byte [] bSerialNoMd = new byte[5];
+            	byte [] bSerialNoPr = new byte[5];
 
 
-                iNoHack1 = System.Convert.ToUInt32(udPICSerialNoYr.Value);
-                iNoHack2 = System.Convert.ToUInt32(udPICSerialNoMd.Value);
-                iNoHack3 = System.Convert.ToUInt32(udPICSerialNoPr.Value);
+                iSerialNoYr = System.Convert.ToUInt32(udPICSerialNoYr.Value);
+                iSerialNoMd = System.Convert.ToUInt32(udPICSerialNoMd.Value);
+                iSerialNoPr = System.Convert.ToUInt32(udPICSerialNoPr.Value);
 
 	
                 // BitConverter on this platform is little-endian, so index 0 is the least
                 // significant byte. One byte of the first value, two of the second and three of
                 // the third go into the frame. Any higher bytes are dropped without notice.
-                b1 = BitConverter.GetBytes(iNoHack1);
-                b1a = BitConverter.GetBytes(iNoHack2);
-                b1b = BitConverter.GetBytes(iNoHack3);
+                bSerialNoYr = BitConverter.GetBytes(iSerialNoYr);
+                bSerialNoMd = BitConverter.GetBytes(iSerialNoMd);
+                bSerialNoPr = BitConverter.GetBytes(iSerialNoPr);
 
-                btLSB = b1[0];
+                btLSB = bSerialNoYr[0];
 
-				btLSB1 = b1a[0];
-				btMSB1 = b1a[1];
+				btLSB1 = bSerialNoMd[0];
+				btMSB1 = bSerialNoMd[1];
                 
-                btLSB2 =  b1b[0];
-				btLSB3 = b1b[1];
-				btMSB2 = b1b[2];
+                btLSB2 =  bSerialNoPr[0];
+				btMid2 = bSerialNoPr[1];
+				btMSB2 = bSerialNoPr[2];
 
         		DisableAllButtons();
 
@@ -1199,7 +1199,7 @@ namespace DalneTro
 
                 // The frame is 9 payload bytes plus 2 CRC bytes, so the length written below is
                 // 11.
-                byte[] StringTemp = { System.Convert.ToByte(udDeviceAdd.Value), 99, 100, btLSB, btLSB1, btMSB1, btLSB2, btLSB3, btMSB2, 0, 0 }; 		
+                byte[] StringTemp = { System.Convert.ToByte(udDeviceAdd.Value), 99, 100, btLSB, btLSB1, btMSB1, btLSB2, btMid2, btMSB2, 0, 0 }; 		
 
                 CRCPacketLength = 9;
 
