@@ -127,7 +127,7 @@ namespace DalneTro
                 }
             }
             // Ret lights only when BCond is also set, so it follows the BCond evaluation above.
-            if (PS1_Ret == false) { lbPS1Ret.BackColor = Color.White; ; lbPS1Ret.ForeColor = Color.Silver; }
+            if (PS1_Ret == false) { lbPS1Ret.BackColor = Color.White; lbPS1Ret.ForeColor = Color.Silver; }
             else
             {
                 if (PS1_BCond == true) { lbPS1Ret.BackColor = Color.PaleGreen; lbPS1Ret.ForeColor = Color.Black; }
@@ -297,7 +297,7 @@ namespace DalneTro
                 // the length must stay 2 less than the 10-byte array.
                 CRCPacketLength = 0x08;
                 // ComputeCRC reads PacketBuffer, so the frame is copied there before it is called.
-                for (x = 0; (x <= Convert.ToInt32(CRCPacketLength - 1)); x++)
+                for (x = 0; (x <= (CRCPacketLength - 1)); x++)
                 {
                     PacketBuffer[x] = (StringTemp[x]);
                 }
@@ -307,11 +307,11 @@ namespace DalneTro
                 StringTemp[CRCPacketLength] = CRCLow;
                 StringTemp[CRCPacketLength + 1] = CRCHigh;
                 TBx_TxdToChar.Text = "";
-                for (x = 0; (x <= Convert.ToInt32(CRCPacketLength + 1)); x++)
+                for (x = 0; (x <= (CRCPacketLength + 1)); x++)
                 {
                     TBx_TxdToChar.Text = (TBx_TxdToChar.Text) + "[" + (StringTemp[x]) + "]";
                 }
-                serialPort1.Write(StringTemp, 0, 10);
+                serialPort1.Write(StringTemp, 0, (CRCPacketLength + 2));
                 // The reply timer, receive pointer and echo box are reset only after the write.
                 // The flag lets the reply handling know that the reply belongs to this parity
                 // request.

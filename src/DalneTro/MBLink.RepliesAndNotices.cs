@@ -126,7 +126,7 @@ namespace DalneTro
                 if (CRCLow == ReceivedDataArray[19] && CRCHigh == ReceivedDataArray[20])
                 {
                     //Now check which device state showed up on the line.
-                    tbDeviceCode.Text = Convert.ToString(((Convert.ToInt16(ReceivedDataArray[4]) * 256) + ReceivedDataArray[5]));
+                    tbDeviceCode.Text = Convert.ToString(((ReceivedDataArray[4] * 256) + ReceivedDataArray[5]));
 
                     if (tbDeviceCode.Text == DeviceCode[1])
                     {
@@ -185,16 +185,14 @@ namespace DalneTro
 
                     // Part 1 is padded to at least 2 digits. One byte allows at most 255, so it
                     // can be 3 digits.
-                    int L1 = ResultString1.Length;
-                    if (L1 == 1)
+                    if (ResultString1.Length == 1)
                     {
                         ResultString1 = "0" + ResultString1;
                     }
 
                     // Part 2 is padded to 5 digits, the width of the largest two byte value,
                     // 65535. For example, 42 becomes "00042".
-                    int L2 = ResultString2.Length;
-                    switch (L2)
+                    switch (ResultString2.Length)
                     {
                         case 1:
                             ResultString2 = "0000" + ResultString2;
@@ -212,8 +210,7 @@ namespace DalneTro
 
                     // Part 3 is padded to 8 digits, the width of the largest three byte value,
                     // 16777215. For example, 1234 becomes "00001234".
-                    int L3 = ResultString3.Length;
-                    switch (L3)
+                    switch (ResultString3.Length)
                     {
                         case 1:
                             ResultString3 = "0000000" + ResultString3;
@@ -469,7 +466,6 @@ namespace DalneTro
             HelpText = "CCDays: Interval in days between battery condition tests. This should be read together with ";
             HelpText = HelpText + "CCHrs and CCMins to give a value in the format: Days, Hours, Minutes.";
             tbSettingsDesc.Text = HelpText;
-            tbSettingsDesc.Text = HelpText;
         }
 
         private void tbPS1MfiBCT_MouseHover(object sender, EventArgs e)
@@ -495,7 +491,7 @@ namespace DalneTro
             {
                 // Each byte is XORed into the low byte and then shifted out one bit at a time,
                 // least significant bit first, 8 times.
-                CRC = (CRC ^ (int)PacketBuffer[x]);
+                CRC = (CRC ^ PacketBuffer[x]);
 
                 for (int i = 1; i <= 8; i = i + 1)
                 {

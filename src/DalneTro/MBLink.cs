@@ -395,7 +395,7 @@ namespace DalneTro
 				}
 
 
- 	    		serialPort1.Write(StringTemp,0,7);
+ 	    		serialPort1.Write(StringTemp,0,(CRCPacketLength + 2));
 				
                 timer1.Enabled = true;
 
@@ -1161,9 +1161,9 @@ namespace DalneTro
 				UInt32 iSerialNoYr;
 				UInt32 iSerialNoMd;
 				UInt32 iSerialNoPr;
-            	byte [] bSerialNoYr = new byte[5];
-            	byte [] bSerialNoMd = new byte[5];
-            	byte [] bSerialNoPr = new byte[5];
+            	byte [] bSerialNoYr;
+            	byte [] bSerialNoMd;
+            	byte [] bSerialNoPr;
 
 
                 iSerialNoYr = System.Convert.ToUInt32(udPICSerialNoYr.Value);
@@ -1222,7 +1222,7 @@ namespace DalneTro
 
    
 
-                serialPort1.Write(StringTemp, 0, 11);
+                serialPort1.Write(StringTemp, 0, (CRCPacketLength + 2));
 
                 timer1.Enabled = true;
 
@@ -1284,8 +1284,6 @@ namespace DalneTro
 			{
 				if (serialPort1.BytesToRead > 0)
 				{
-                    x = serialPort1.BytesToRead;
-
 					// x is shared with the frame-building loops, and it is reset here because it
 					// indexes SerialBuffer for this tick only.
 					x = 0;
