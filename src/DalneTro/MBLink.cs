@@ -480,10 +480,6 @@ namespace DalneTro
             {
 				DisableAllButtons();
 
-				// The current failure count is taken as a baseline so that step 4 can tell whether
-				// this single run failed.
-				ErrorsBefore = FailedPolls;
-				
 				ErrorSuccessCode = "03006";
 				GlobalErrorCode();
 
